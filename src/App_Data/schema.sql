@@ -1,0 +1,10 @@
+create table college (college_code integer primary key, college_name text not null, address text, city text, phone text);
+create table degree (degree_code integer primary key, college_code integer not null, degree_name text not null);
+create table branch (branch_code integer primary key, degree_code integer not null, branch_name text not null, semesters integer not null);
+create table student (roll_no text primary key, reg_no text not null, student_name text not null, batch_year integer not null, branch_code integer not null, section text not null default '', semester integer not null);
+create table subject (subject_no integer primary key, branch_code integer not null, batch_year integer not null, semester integer not null, subject_code text not null, subject_name text not null, credits integer not null, practical integer not null default 0);
+create table exam (exam_code integer primary key, branch_code integer not null, batch_year integer not null, semester integer not null, exam_month integer not null, exam_year integer not null);
+create table mark (exam_code integer not null, roll_no text not null, subject_no integer not null, marks integer not null, primary key (exam_code, roll_no, subject_no));
+create table grade (from_mark integer not null, to_mark integer not null, grade text not null, grade_point integer not null);
+create table classification (from_point real not null, to_point real not null, classification text not null);
+create table practical_batch (subject_no integer not null, roll_no text not null, batch text not null, exam_date text not null, session text not null, primary key (subject_no, roll_no));
