@@ -131,6 +131,8 @@ public sealed class WebPage
 
     public string Text(string id) => Find(id)?.TextContent.Trim();
 
+    public string[] Options(string id) => Find(id).QuerySelectorAll("option").Select(option => option.TextContent).ToArray();
+
     /// <summary>The name of a grid cell's input: the grid's UniqueID, then $row_column.</summary>
     public string CellName(string grid, int row, int column) => Document.QuerySelector($"[name$='${grid}${row}_{column}']")?.GetAttribute("name");
 
