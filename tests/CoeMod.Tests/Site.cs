@@ -148,10 +148,12 @@ public sealed class WebPage
         return input.GetAttribute("value");
     }
 
-    /// <summary>Changes a field by its name or server ID; null unchecks a box.</summary>
+    /// <summary>Changes a field by its name or server ID; a box is checked by any value, unchecked by null.</summary>
     public WebPage Set(string nameOrId, string value)
     {
-        changes[Find(nameOrId)?.GetAttribute("name") ?? nameOrId] = value;
+        var field = Find(nameOrId);
+        if (value != null && field?.GetAttribute("type") == "checkbox") value = field.GetAttribute("value") ?? "on";
+        changes[field?.GetAttribute("name") ?? nameOrId] = value;
         return this;
     }
 
