@@ -328,7 +328,7 @@ namespace FarPoint.Web.Spread
                 for (int i = 0; i < columns.Count; i++) values[headers[i]] = sheet.Cells[r, columns[i]].Value ?? "";
                 return values;
             }).ToList();
-            MiniExcelLibs.MiniExcel.SaveAs(fileName, rows, overwriteFile: true);
+            MiniExcelLibs.MiniExcel.SaveAs(fileName, rows, excelType: MiniExcelLibs.ExcelType.XLSX, overwriteFile: true);
         }
     }
 }
