@@ -73,6 +73,8 @@ public partial class student_rank_topperlist : System.Web.UI.Page
     protected override void OnLoad(EventArgs e)
     {
         base.OnLoad(e);
+        // The export's message belongs to the request that found no report name.
+        errmsg.Visible = false;
         if (IsPostBack) return;
         Fill(ddlclg, "select college_name as text, college_code as value from college order by college_code");
         rdover.Checked = true;
@@ -111,7 +113,6 @@ public partial class student_rank_topperlist : System.Web.UI.Page
         txtreptname.Visible = false;
         btnxl.Visible = false;
         btnprintmaster.Visible = false;
-        errmsg.Visible = false;
         lblnorec.Visible = false;
         LabelE.Visible = false;
         Printcontrol.Visible = false;

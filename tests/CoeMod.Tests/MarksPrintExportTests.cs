@@ -78,6 +78,7 @@ public class MarksPrintExportTests(Site site)
         Assert.Equal("text/html", page.Response.Content.Headers.ContentType.MediaType);
         Assert.Equal("Enter the report name", page.Text("errmsg"));
         Assert.NotNull(page.Find("FpSpread1"));
+        Assert.Null((await page.Set("txtreptname", "Toppers").Click("btnprintmaster")).Find("errmsg"));
     }
 
     [Fact]
