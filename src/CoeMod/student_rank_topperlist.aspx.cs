@@ -211,6 +211,22 @@ public partial class student_rank_topperlist : System.Web.UI.Page
         return rows.ToList();
     }
 
+    /// <summary>Empties the sheet and gives it these columns and the number of rows.</summary>
+    static void Reset(SheetView sheet, int rows, params string[] headers)
+    {
+        sheet.RowCount = 0;
+        sheet.ColumnCount = headers.Length;
+        for (int column = 0; column < headers.Length; column++)
+            sheet.ColumnHeader.Cells[0, column].Text = headers[column];
+        sheet.RowCount = rows;
+    }
+
+    static void SetTexts(SheetView sheet, int row, params string[] texts)
+    {
+        for (int column = 0; column < texts.Length; column++)
+            sheet.Cells[row, column].Text = texts[column];
+    }
+
     static bool Passed(DataRow mark)
     {
         return mark["grade_point"] != DBNull.Value && Convert.ToInt32(mark["grade_point"]) > 0;
@@ -327,23 +343,16 @@ public partial class student_rank_topperlist : System.Web.UI.Page
         int shown = count == 0 ? students.Count : Math.Min(count, students.Count);
 
         SheetView sheet = FpSpread1.Sheets[0];
-        sheet.RowCount = 0;
-        sheet.ColumnCount = 11;
-        string[] headers = { "S.No", "Roll No", "Reg No", "Student Name", "Batch", "Branch", rdsem.Checked ? "GPA" : "CGPA", "Classification", "Total Marks", "Rank", "Marks" };
-        for (int column = 0; column < headers.Length; column++)
-            sheet.ColumnHeader.Cells[0, column].Text = headers[column];
-        sheet.RowCount = shown;
+        Reset(sheet, shown, "S.No", "Roll No", "Reg No", "Student Name", "Batch", "Branch", rdsem.Checked ? "GPA" : "CGPA", "Classification", "Total Marks", "Rank", "Marks");
         for (int row = 0; row < shown; row++)
         {
             var student = students[first + row];
             DataRow classification = classifications.Rows.Cast<DataRow>().FirstOrDefault(c =>
                 Convert.ToDecimal(c["from_point"]) <= student.Gpa && student.Gpa <= Convert.ToDecimal(c["to_point"]));
-            string[] texts = { (row + 1).ToString(), Convert.ToString(student.Mark["roll_no"]), Convert.ToString(student.Mark["reg_no"]),
+            SetTexts(sheet, row, (row + 1).ToString(), Convert.ToString(student.Mark["roll_no"]), Convert.ToString(student.Mark["reg_no"]),
                 Convert.ToString(student.Mark["student_name"]), Convert.ToString(student.Mark["batch_year"]), Convert.ToString(student.Mark["branch"]),
                 student.Gpa.ToString("0.00", CultureInfo.InvariantCulture), classification == null ? "" : Convert.ToString(classification["classification"]),
-                student.Total.ToString(), ranks[first + row].ToString() };
-            for (int column = 0; column < texts.Length; column++)
-                sheet.Cells[row, column].Text = texts[column];
+                student.Total.ToString(), ranks[first + row].ToString());
             sheet.Cells[row, 10].CellType = new ButtonCellType { Text = "View" };
         }
         FpSpread1.Visible = true;
@@ -357,19 +366,10 @@ public partial class student_rank_topperlist : System.Web.UI.Page
     {
         var marks = MarksConsidered(e.SheetView.Cells[e.SheetView.ActiveRow, 1].Text);
         SheetView sheet = Fpstudentmark.Sheets[0];
-        sheet.RowCount = 0;
-        sheet.ColumnCount = 6;
-        string[] headers = { "S.No", "Semester", "Subject Code", "Subject Name", "Marks", "Grade" };
-        for (int column = 0; column < headers.Length; column++)
-            sheet.ColumnHeader.Cells[0, column].Text = headers[column];
-        sheet.RowCount = marks.Count;
+        Reset(sheet, marks.Count, "S.No", "Semester", "Subject Code", "Subject Name", "Marks", "Grade");
         for (int row = 0; row < marks.Count; row++)
-        {
-            string[] texts = { (row + 1).ToString(), Convert.ToString(marks[row]["semester"]), Convert.ToString(marks[row]["subject_code"]),
-                Convert.ToString(marks[row]["subject_name"]), Convert.ToString(marks[row]["marks"]), Convert.ToString(marks[row]["grade"]) };
-            for (int column = 0; column < texts.Length; column++)
-                sheet.Cells[row, column].Text = texts[column];
-        }
+            SetTexts(sheet, row, (row + 1).ToString(), Convert.ToString(marks[row]["semester"]), Convert.ToString(marks[row]["subject_code"]),
+                Convert.ToString(marks[row]["subject_name"]), Convert.ToString(marks[row]["marks"]), Convert.ToString(marks[row]["grade"]));
         mpgetamount.Show();
     }
 
