@@ -168,7 +168,7 @@ public partial class BatchAllocationForPractical : System.Web.UI.Page
         }
         foreach (int row in selected)
             da.Execute("insert or replace into practical_batch (subject_no, roll_no, batch, exam_date, session) values (@p0, @p1, @p2, @p3, @p4)",
-                ddlSubject.SelectedValue, sheet.Cells[row, 1].Text, sheet.Cells[row, 4].Text, date.ToString("yyyy-MM-dd"), ddlSession.SelectedItem.Text);
+                ddlSubject.SelectedValue, sheet.Cells[row, 1].Text, sheet.Cells[row, 4].Text, date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), ddlSession.SelectedItem.Text);
         lblerror.Visible = false;
         ScriptManager.RegisterStartupScript(this, GetType(), "saved", "alert('Saved successfully');", true);
     }

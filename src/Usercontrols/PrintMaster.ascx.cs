@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Web;
@@ -32,7 +33,7 @@ public partial class Usercontrols_PrintMaster : System.Web.UI.UserControl
             lblphone.Text = "Phone: " + row["phone"];
         }
         lbltitle.Text = title;
-        lbldate.Text = "Date: " + DateTime.Now.ToString("dd/MM/yyyy");
+        lbldate.Text = "Date: " + DateTime.Now.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
 
         SheetView sheet = spread.Sheets[spread.ActiveSheetViewIndex];
         var columns = Enumerable.Range(0, sheet.ColumnCount)

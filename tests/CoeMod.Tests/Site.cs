@@ -34,6 +34,8 @@ public sealed class Site : IDisposable
         var start = new ProcessStartInfo(Path.Combine(repo, "start.sh")) { RedirectStandardOutput = true, RedirectStandardError = true };
         start.Environment["SITE"] = Root;
         start.Environment["PORT"] = port.ToString();
+        // A server culture whose calendar is not the Gregorian one: stored and printed dates must not follow it.
+        start.Environment["LC_ALL"] = "th_TH.UTF-8";
         server = Process.Start(start);
         server.OutputDataReceived += (_, _) => { };
         server.ErrorDataReceived += (_, _) => { };
