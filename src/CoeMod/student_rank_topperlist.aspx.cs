@@ -322,7 +322,7 @@ public partial class student_rank_topperlist : System.Web.UI.Page
     {
         DataTable classifications = da.Select("select from_point, to_point, classification from classification");
         var students = MarksConsidered(null).GroupBy(mark => Convert.ToString(mark["roll_no"]))
-            .Where(marks => marks.All(Passed))
+            .Where(marks => marks.All(Passed) && marks.Sum(m => Convert.ToInt32(m["credits"])) > 0)
             .Select(marks => new
             {
                 Mark = marks.First(),

@@ -115,6 +115,18 @@ public class TopperListTests(Site site)
         var page = await (await SemWise(await site.Open(Url), "2024", "5")).Click("btngo");
         Assert.Equal("GPA", page.Grid("FpSpread1")[0][6]);
         Assert.Equal("EC02,10.00,1;CS01,9.67,2;CS02,8.33,3;CS03,8.33,3;EC01,7.40,5;CS05,5.75,6;EC03,5.00,7", Ranks(page));
+
+        // A subject without credits gives no GPA: IT03's only mark is in one.
+        site.Sql("insert into subject values (15, 3, 2024, 1, 'MC101', 'Environmental Science', 0, 0); insert into mark values (6, 'IT03', 15, 80);");
+        try
+        {
+            page = await (await SemWise(await site.Open(Url), "2024", "11")).Click("btngo");
+        }
+        finally
+        {
+            site.Sql("delete from mark where subject_no = 15; delete from subject where subject_no = 15;");
+        }
+        Assert.Equal("IT01,8.33,1;IT02,6.33,2", Ranks(page));
     }
 
     [Fact]
