@@ -132,9 +132,9 @@ public partial class BatchAllocationForPractical : System.Web.UI.Page
     /// </summary>
     static string SplitBatch(int index, int count, int batches)
     {
-        int group = 0, start = 0;
-        while (index >= start + count / batches + (group < count % batches ? 1 : 0))
-            start += count / batches + (group++ < count % batches ? 1 : 0);
+        // The first count % batches groups hold one student more than the others.
+        int size = count / batches, larger = count % batches;
+        int group = index < larger * (size + 1) ? index / (size + 1) : larger + (index - larger * (size + 1)) / size;
         return "B" + (group + 1);
     }
 
