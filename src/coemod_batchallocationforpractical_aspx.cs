@@ -598,8 +598,8 @@ namespace ASP {
             // postbacks throw.
             __ctrl.EnableEventValidation = false;
             __ctrl.MaintainScrollPositionOnPostBack = true;
-            // Culture is set before the content templates are added, so dates and numbers parsed
-            // later, such as the exam date, follow the request culture.
+            // Culture is set before the content templates are added, so that culture-sensitive
+            // formatting in the builders uses it.
             this.InitializeCulture();
             // The "head" and "MainContent" names have to match ContentPlaceHolder IDs in
             // COESubSiteMaster.master, or the content is never shown.

@@ -847,8 +847,8 @@ namespace ASP {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Selected = true;
-            // The server presumably reads SelectedValue "0" and "1" rather than the text, so the
-            // values must stay as they are if the labels change.
+            // The server reads SelectedValue "0" and "1" rather than the text, so the values must
+            // stay as they are if the labels change.
             @__ctrl.Value = "0";
             @__ctrl.Text = "Top";
             return @__ctrl;
@@ -1060,7 +1060,7 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin: 0px;\r\n            margin-bottom: 10px; margin-top: 10px; position: relative;");
             this.@__BuildControl__control20(@__ctrl.CommandBar);
             this.@__BuildControl__control21(@__ctrl.Sheets);
-            // Button cells in the grid raise ButtonCommand. This is the path that presumably fills
+            // Button cells in the grid raise ButtonCommand. This is the path that fills
             // Fpstudentmark and shows the marks popup.
             @__ctrl.ButtonCommand += new FarPoint.Web.Spread.SpreadCommandEventHandler(this.FpSpread1_ButtonCommand);
             return @__ctrl;
